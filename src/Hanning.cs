@@ -35,13 +35,13 @@ namespace SmoothHanning
                 // the end points are not processed
                 for (int i = 1; i <= Microsoft.VisualBasic.Information.UBound(InputTrace, 1) - 1; i++)
                 {
-                    double a = InputTrace[i - 1];
-                    double I = InputTrace[i];
-                    double b = InputTrace[i + 1];
+                    double previous = InputTrace[i - 1];
+                    double current = InputTrace[i];
+                    double next = InputTrace[i + 1];
 
                     // Weights sum to one, so a flat trace stays flat; neighbours 2, 4, 8 give 0.5
                     // + 2 + 2 = 4.5.
-                    OutputTrace[i] = 0.25 * a + 0.5 * I + 0.25 * b;
+                    OutputTrace[i] = 0.25 * previous + 0.5 * current + 0.25 * next;
                 }
             }
         }
